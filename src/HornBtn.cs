@@ -20,13 +20,13 @@ public class HornBtn : MonoBehaviour {
 	}
 	
 	public virtual void OnMouseDown () {
-		bm.texture = (Texture) SelBtn; //script is attached to a gui texture
+		bm.texture = SelBtn; //script is attached to a gui texture
 
         action_on_btns();
 	}
 	
 	public virtual void OnMouseUp () {
-		bm.texture = (Texture) normalBtn;
+		bm.texture = normalBtn;
 	}
 
     public virtual void action_on_btns() {
